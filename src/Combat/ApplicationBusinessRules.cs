@@ -1,0 +1,13 @@
+namespace MELRERO.Combat.ApplicationBusinessRules
+{
+    public interface IReceivedMessagePredicate
+    {
+    }
+}
+
+namespace MELRERO.Combat.ApplicationBusinessRules.CombatState
+{
+    public class ParriedPredicates
+    {
+    }
+}
