@@ -11,7 +11,6 @@ namespace MELRERO.Main.Effect
 		/// Removes the whole GameObject, not just this component, after the current frame.
 		/// </summary>
 		public void DestroyThisObject() =>
-    
 			Destroy(gameObject);
 	}
 }
